@@ -908,9 +908,9 @@ namespace Simple32
 
 		private void LoadCountryData(int countryNum)
 		{
-			// Index 0 and below always read the file. Other countries are read only until their
-			// states are cached.
-			if (countryNum <= 0 || countries[countryNum].states.Count == 0)
+			// A country is read only until its states are cached. A negative index (no country
+			// selected) goes to the read, which fails and is ignored.
+			if (countryNum < 0 || countries[countryNum].states.Count == 0)
 			{
 				String fileText = string.Empty;
 				String citiesFileText = string.Empty;
