@@ -113,14 +113,13 @@ namespace Simple32
 		{
 			double jd = JulianDay(date.year, date.month, date.day);
 			double horizon = -0.833 - 0.0347 * Math.Sqrt(Math.Max(loc.seaLevel, 0.0));
-			int mathhab = conf.mathhab;
 
 			double[] times = new double[6];
 			times[0] = SunTime(jd, loc, -1, decl => -conf.fajrAng);
 			times[1] = SunTime(jd, loc, -1, decl => horizon);
 			times[2] = SunTime(jd, loc, 0, null);
 			times[3] = SunTime(jd, loc, 1, decl => Deg(Math.Atan(1.0 /
-				(mathhab + Math.Tan(Rad(Math.Abs(loc.degreeLat - decl)))))));
+				(conf.mathhab + Math.Tan(Rad(Math.Abs(loc.degreeLat - decl)))))));
 			times[4] = SunTime(jd, loc, 1, decl => horizon);
 			if (conf.ishaaInv > 0)
 			{
