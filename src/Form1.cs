@@ -255,11 +255,17 @@ namespace Simple32
 			Boolean disableDayLightSaving = false;
 			// The DST flag is cleared only for getPrayerTimes when the date lies outside the
 			// picker range, and set back to 1 right after the call. Both bounds are strict, so a
-			// time equal to either bound counts as outside.
+			// time equal to either bound counts as outside. The period recurs every year: it is
+			// moved by whole years to its last start on or before the date.
 			if (loc.dst > 0)
 			{
-				if ((dateTime > startDLPeriodDateTimePicker.Value) &&
-					(dateTime < endDLPeriodDateTimePicker.Value))
+				int years = dateTime.Year - startDLPeriodDateTimePicker.Value.Year;
+				if (dateTime < startDLPeriodDateTimePicker.Value.AddYears(years))
+				{
+					years--;
+				}
+				if ((dateTime > startDLPeriodDateTimePicker.Value.AddYears(years)) &&
+					(dateTime < endDLPeriodDateTimePicker.Value.AddYears(years)))
 				{
 					// do nothing
 				}
@@ -542,8 +548,11 @@ namespace Simple32
 					sw.Write(Convert.ToString(loc.degreeLong) + ";");
 					sw.Write(Convert.ToString(loc.gmtDiff) + ";");
 					sw.Write(Convert.ToString(methodNum) + ";");
-					sw.Write(Convert.ToString(this.Location.X) + ";");
-					sw.Write(Convert.ToString(this.Location.Y) + ";");
+					// A minimized window is off-screen, so its place in the normal state is kept.
+					Point windowLoc = (this.WindowState == FormWindowState.Minimized) ?
+						this.RestoreBounds.Location : this.Location;
+					sw.Write(Convert.ToString(windowLoc.X) + ";");
+					sw.Write(Convert.ToString(windowLoc.Y) + ";");
 					sw.Write(Convert.ToString(customCitySettings) + ";");
 					sw.Write(Convert.ToString(customLat) + ";");
 					sw.Write(Convert.ToString(customLong) + ";");
@@ -676,8 +685,8 @@ namespace Simple32
 			else
 			{
 				// Collapsing goes back to today, because the calendar may have moved the display
-				// to another date. This reads langItems, so a language file must have loaded.
-				todayLinkLabel.Text = langItems[8];
+				// to another date. Without a language file the link gets the designer's text back.
+				todayLinkLabel.Text = (langItems != null) ? langItems[8] : "сегодня";
 				CalcAll();
 				windowSize = new Size(236, this.Size.Height);
 				labelShowOptions.Text = ">>";				

@@ -50,6 +50,23 @@ namespace Simple32.Tests
 				Assert.Equal(236, form.Width);
 				Assert.Equal(">>", toggle.Text);
 			}
+
+			// Started where no lang folder is, the panel still collapses.
+			Environment.CurrentDirectory = Path.Combine(Widget.Root, "db");
+			try
+			{
+				using (Form1 form = Widget.Open())
+				{
+					Label toggle = Widget.Get<Label>(form, "labelShowOptions");
+					Widget.Call(form, "labelShowOptions_Click", toggle, EventArgs.Empty);
+					Widget.Call(form, "labelShowOptions_Click", toggle, EventArgs.Empty);
+					Assert.Equal(236, form.Width);
+				}
+			}
+			finally
+			{
+				Environment.CurrentDirectory = Widget.Root;
+			}
 		}
 
 		[Fact]
@@ -204,6 +221,13 @@ namespace Simple32.Tests
 				dst.Checked = false;
 				dst.Checked = true;
 				Assert.Equal(standard, Widget.Times(form).Split(' '));
+
+				// A period saved in an earlier year recurs in this one.
+				start.Value = DateTime.Now.AddYears(-1).AddDays(-1);
+				end.Value = DateTime.Now.AddYears(-1).AddDays(1);
+				dst.Checked = false;
+				dst.Checked = true;
+				Assert.Equal(summer, Widget.Times(form).Split(' '));
 			}
 		}
 
