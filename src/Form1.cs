@@ -227,24 +227,22 @@ namespace Simple32
 				}
 			}
 
-			// tempIsha holds the saved fajrAng and tempFajr the saved Isha value; the restore
-			// further down reads them the same way, so the two blocks must change together.
 			if (customMethod)
 			{
-				tempIsha = conf.fajrAng;
+				tempFajr = conf.fajrAng;
 				conf.fajrAng = customFajr;
 				// An ishaaInv above 0.01 marks a preset with a fixed Isha interval; only then is
 				// customIsha taken as that interval (cut to whole units by the int cast),
 				// otherwise as an angle.
 				if (conf.ishaaInv > 0.01)
 				{
-					tempFajr = conf.ishaaInv;
+					tempIsha = conf.ishaaInv;
 					conf.ishaaInv = (int)customIsha;
 					isFixedIsha = true;
 				}
 				else
 				{
-					tempFajr = conf.ishaaAng;
+					tempIsha = conf.ishaaAng;
 					conf.ishaaAng = customIsha;
 					isFixedIsha = false;
 				}
@@ -298,14 +296,14 @@ namespace Simple32
 
 			if (customMethod)
 			{
-				conf.fajrAng = tempIsha;
+				conf.fajrAng = tempFajr;
 				if (isFixedIsha)
 				{
-					conf.ishaaInv = (int)tempFajr;
+					conf.ishaaInv = (int)tempIsha;
 				}
 				else
 				{
-					conf.ishaaAng = tempFajr;
+					conf.ishaaAng = tempIsha;
 				}
 				conf.mathhab = tempAsrMathhab;
 			}
