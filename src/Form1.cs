@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.IO;
 using System.Threading;
-using System.Globalization;
 using System.Collections.Generic;
 
 namespace Simple32
@@ -92,8 +91,7 @@ namespace Simple32
 
 		void Form1_Load(object sender, EventArgs e)
 		{
-			Size windowSize = new Size(236, this.Size.Height);
-			this.Size = windowSize;
+			this.Size = new Size(236, this.Size.Height);
 
 			// Items added here are replaced by ReadLangFile once a language file loads.
 			foreach (string name in names)
@@ -183,8 +181,7 @@ namespace Simple32
 		// recalculate
 		private void CalcAll()
 		{
-			DateTime dt = DateTime.Now;
-			CalcAll(dt);
+			CalcAll(DateTime.Now);
 		}
 
 		private void CalcAll(DateTime dateTime)
@@ -385,11 +382,9 @@ namespace Simple32
 					startDLPeriodLabel.Text = langItems[38];
 					endDLPeriodLabel.Text = langItems[39];
 
-					int labelWidth = namazTodayPanel.Size.Width;
 					// Centres the panel within a 200-pixel span that starts at x = 16. For
 					// example, a width of 144 gives x = 16 + 28 = 44.
-					Point labelPoint = new Point(16 + (200 - labelWidth) / 2, 119);
-					this.namazTodayPanel.Location = labelPoint;					
+					this.namazTodayPanel.Location = new Point(16 + (200 - namazTodayPanel.Size.Width) / 2, 119);
 
 					calcMethodComboBox.Items.Clear();
 					foreach (string name in names)
@@ -444,10 +439,8 @@ namespace Simple32
 					loc.degreeLong = Convert.ToDouble(parsedSettingsText[1]);
 					loc.gmtDiff = Convert.ToDouble(parsedSettingsText[2]);
 					methodNum = Convert.ToInt32(parsedSettingsText[3]);
-					int locX = Convert.ToInt32(parsedSettingsText[4]);
-					int locY = Convert.ToInt32(parsedSettingsText[5]);
-					Point windowLoc = new Point(locX, locY);
-					this.Location = windowLoc;
+					this.Location = new Point(Convert.ToInt32(parsedSettingsText[4]),
+						Convert.ToInt32(parsedSettingsText[5]));
 					customCitySettings = Convert.ToBoolean(parsedSettingsText[6]);
 					customLat = Convert.ToDouble(parsedSettingsText[7]);
 					customLong = Convert.ToDouble(parsedSettingsText[8]);
@@ -664,9 +657,8 @@ namespace Simple32
 				// pressing at (10,10) and moving to (15,12) shifts the window by (5,2). The
 				// handlers are shared by the form, pictureBox1 and panel2, and each gives
 				// coordinates relative to its own sender.
-				Point newPoint = new Point(this.Location.X - (prevLoc.X - e.X),
+				Location = new Point(this.Location.X - (prevLoc.X - e.X),
 				this.Location.Y - (prevLoc.Y - e.Y));
-				Location = newPoint;
 			}
 		}
 
@@ -883,18 +875,16 @@ namespace Simple32
 
 		private void LoadCountryList()
 		{
-			DirectoryInfo foldr = new DirectoryInfo(dbFilesFolder);
-			dbFiles = foldr.GetFiles();
+			dbFiles = new DirectoryInfo(dbFilesFolder).GetFiles();
 			countries.Clear();
 			countryComboBox.Items.Clear();
 			filepaths = new List<string>();
 			foreach (FileInfo file in dbFiles)
 			{
 				countryComboBox.Items.Add(file.Name);
-				CountryInfo2 info = new CountryInfo2(file.Name);
 				// The key is the insertion order, so it equals the combo index; filepaths is kept
 				// parallel to it.
-				countries.Add(countries.Count, info);
+				countries.Add(countries.Count, new CountryInfo2(file.Name));
 				filepaths.Add(dbFilesFolder + "\\" + file.Name);
 			}
 		}
@@ -980,8 +970,7 @@ namespace Simple32
 		{
 			if (fileText != string.Empty)
 			{
-				NumberFormatInfo provider = Thread.CurrentThread.CurrentCulture.NumberFormat;
-				string decimalDelimeter = provider.NumberDecimalSeparator;
+				string decimalDelimeter = Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 
 				string[] parsedDBText = fileText.Split(new string[] { ";" },
 											StringSplitOptions.None);
@@ -1113,8 +1102,7 @@ namespace Simple32
 
 		private void LoadLangList()
 		{
-			DirectoryInfo foldr = new DirectoryInfo(langFilesFolder);
-			langFiles = foldr.GetFiles();
+			langFiles = new DirectoryInfo(langFilesFolder).GetFiles();
 			langComboBox.Items.Clear();
 			foreach (FileInfo file in langFiles)
 			{
@@ -1140,9 +1128,8 @@ namespace Simple32
 			if (minimized)
 			{
 				panel2.Visible = false;
-				Size windowSize = new Size(428, this.Size.Height);
 				labelShowOptions.Text = "<<";
-				this.Size = windowSize;
+				this.Size = new Size(428, this.Size.Height);
 				minimized = false;
 				namazCalcDateControl.Visible = true;
 			}
