@@ -41,10 +41,6 @@ namespace Simple32
 		private string[] asrMethodNames = {"Стандартный", "Абу Ханифа"};
 		private int methodNum = 5;
 
-		/// <summary>
-		/// The db and lang folders below are relative, so they resolve against the working
-		/// directory, not the executable's folder.
-		/// </summary>
 		private string settingsFileName = Environment.GetFolderPath(
 						Environment.SpecialFolder.ApplicationData) + "\\" + "DesktopAthan" + "\\" + fileName;
 
@@ -75,6 +71,10 @@ namespace Simple32
 		private FileInfo[] dbFiles;
 		public SortedDictionary<int, CountryInfo2> countries = new SortedDictionary<int, CountryInfo2>();
 		private string prevSelectedCountry = "";
+		/// <summary>
+		/// The db and lang folders below are relative, so they resolve against the working
+		/// directory, not the executable's folder.
+		/// </summary>
 		private string dbFilesFolder = ".\\db";
 		private List<string> filepaths;
 		private bool loadForm = true;
@@ -333,7 +333,7 @@ namespace Simple32
 				}
 
 				// A newline is prepended so the file's first line lands at index 1. The language
-				// file must have at least 40 lines, split on Environment.NewLine. Text for index
+				// file must have at least 39 lines, split on Environment.NewLine. Text for index
 				// 17 is shared by both checkboxes, and index 33 by the Isha label and ishaDeg.
 				if (fileText != string.Empty)
 				{
