@@ -980,9 +980,9 @@ namespace Simple32
 				// LoadCountryData swallows the exception and keeps the cities added so far.
 				for (int j = 0; j < parsedDBText.Length; j = j + 7)
 				{
-					int i = Convert.ToInt32(parsedDBText[j]);
+					int stateIndex = Convert.ToInt32(parsedDBText[j]);
 
-					CityInfo cityInfo = countries[num].states[i].AddCity(parsedDBText[j + 2]);
+					CityInfo cityInfo = countries[num].states[stateIndex].AddCity(parsedDBText[j + 2]);
 
 					// Coordinates are stored as integers with four implied decimals. For example
 					// "547750" is padded to "0547750", becomes "054.7750" and parses as 54.775
