@@ -9,9 +9,9 @@ using Xunit;
 namespace Simple32.Tests
 {
 	/// <summary>
-	/// One test a job of the widget, through Form1 started as Program starts it.
+	/// What the widget does, through Form1 started as Program starts it.
 	/// </summary>
-	public class FormJobsTests
+	public class Form1Tests
 	{
 		static int Minutes(string time)
 		{
